@@ -54,14 +54,20 @@ namespace TagCloudWrapper.Tests
             Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
             Timer Timer = new Timer();
             Timer.Interval = 100;
+            int Ticks = 0;
             Timer.Tick += (Sender, e) =>
             {
-                Form Dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(F => F != Form && F.Visible);
+                Form Dialog = Application.OpenForms.Cast<Form>().LastOrDefault(F => F != Form && F.Visible);
                 if (Dialog == null)
                     return;
-                Timer.Stop();
-                Dialog.Controls.OfType<ComboBox>().Single(C => C.DropDownStyle == ComboBoxStyle.DropDown).Text = Filename;
-                ((Button)Dialog.AcceptButton).PerformClick();
+                if (Ticks++ == 0)
+                {
+                    Dialog.Controls.OfType<ComboBox>().Single(C => C.DropDownStyle == ComboBoxStyle.DropDown).Text = Filename;
+                    // Clicked after this tick, so that the ticks go on should the dialog not close
+                    Dialog.BeginInvoke(new Action(((Button)Dialog.AcceptButton).PerformClick));
+                }
+                else if (Ticks > 50)
+                    Dialog.Close();
             };
             Timer.Start();
             Click(Name);
