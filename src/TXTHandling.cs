@@ -47,6 +47,23 @@ namespace TagCloud
         }
 
         /// <summary>
+        /// Reads a file as UTF-8; false when it cannot be read.
+        /// </summary>
+        public static bool ReadText(string Filename, out string Text)
+        {
+            try
+            {
+                Text = File.ReadAllText(Filename, Encoding.UTF8);
+                return true;
+            }
+            catch (Exception)
+            {
+                Text = null;
+                return false;
+            }
+        }
+
+        /// <summary>
         /// Success is true for a readable .htm or .html file whose html element names German or
         /// English; otherwise Language is English.
         /// </summary>
@@ -54,18 +71,11 @@ namespace TagCloud
         {
             Success = false;
             Language = TagCloudControl.TextLanguage.English;
-            Match Lang;
-            try
-            {
-                string Extension = Path.GetExtension(Filename).ToLowerInvariant();
-                if (Extension != ".htm" && Extension != ".html")
-                    return;
-                Lang = Regex.Match(File.ReadAllText(Filename, Encoding.UTF8), @"<html\b[^>]*\blang\s*=\s*[""']?(de|en)", RegexOptions.IgnoreCase);
-            }
-            catch (Exception)
-            {
+            string Extension = Path.GetExtension(Filename).ToLowerInvariant();
+            string Html;
+            if ((Extension != ".htm" && Extension != ".html") || !ReadText(Filename, out Html))
                 return;
-            }
+            Match Lang = Regex.Match(Html, @"<html\b[^>]*\blang\s*=\s*[""']?(de|en)", RegexOptions.IgnoreCase);
             if (!Lang.Success)
                 return;
             if (Lang.Groups[1].Value.ToLowerInvariant() == "de")

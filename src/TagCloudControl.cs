@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Net;
-using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Xml;
@@ -263,7 +262,7 @@ namespace TagCloud
         public bool ReadTxtFile(string Filename, TextLanguage Language)
         {
             string Text;
-            if (!ReadText(Filename, out Text))
+            if (!TXTHandling.ReadText(Filename, out Text))
                 return false;
             AddWords(Text, Language);
             return true;
@@ -272,7 +271,7 @@ namespace TagCloud
         public bool ReadHTMLFile(string Filename, TextLanguage Language)
         {
             string Html;
-            if (!ReadText(Filename, out Html))
+            if (!TXTHandling.ReadText(Filename, out Html))
                 return false;
             // Only the page's text counts
             Html = Regex.Replace(Html, @"<!--.*?-->", " ", RegexOptions.Singleline);
@@ -354,20 +353,6 @@ namespace TagCloud
                     Add(Word, 1, true);
             }
             Redraw();
-        }
-
-        static bool ReadText(string Filename, out string Text)
-        {
-            try
-            {
-                Text = File.ReadAllText(Filename, Encoding.UTF8);
-                return true;
-            }
-            catch (Exception)
-            {
-                Text = null;
-                return false;
-            }
         }
 
         string GetDefaultTagFile()

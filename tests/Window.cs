@@ -7,7 +7,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
 using TagCloud;
-using TagCloudWrapper;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
